@@ -13,5 +13,5 @@ while (Console.ReadLine() is string line)
     Input.keysDown = input[2..];
     walker.SendMessage("Update");
     mover.SendMessage("Update");
-    Console.WriteLine($"{body.position} {mover.player.position} {mover.plrot.eulerAngles}");
+    Console.WriteLine($"{body.position} {mover.player.position} {mover.plrot.rotation.eulerAngles}");
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: what the scripts and the host use.
+// Stand-in for Unity: what the scripts and the host use.
 using static System.Reflection.BindingFlags;
 
 namespace UnityEngine;
@@ -16,13 +16,13 @@ public struct Vector3
 
 public struct Quaternion
 {
-    public static Quaternion LookRotation(Vector3 forward) => new();
+    public Vector3 eulerAngles;
+    public static Quaternion LookRotation(Vector3 forward) => new() { eulerAngles = new(0, MathF.Atan2(forward.x, forward.z) * 57.29578f, 0) };
 }
 
 public class Transform
 {
-    public Vector3 eulerAngles;
-    public void Rotate(float xAngle, float yAngle, float zAngle) => eulerAngles += new Vector3(xAngle, yAngle, zAngle);
+    public Quaternion rotation;
 }
 
 public class CharacterController

@@ -22,7 +22,7 @@ public class playerController : MonoBehaviour
             move = new Vector3(x, 0, z).normalized;
             move *= speed;
         }
-        move.y = -gravity * Time.deltaTime;
+        move.y -= gravity * Time.deltaTime;
         con.Move(move * Time.deltaTime);
     }
 }

@@ -47,6 +47,6 @@ public class PlayerMovement : MonoBehaviour
     private void Rotation(Vector3 movDir)
     {
         Quaternion rotation = Quaternion.LookRotation(new Vector3(movDir.x, 0, movDir.z));
-        plrot.Rotate(movDir.x, 0, movDir.z);
+        if (movDir.x != 0 || movDir.z != 0) plrot.rotation = rotation;
     }
 }
